@@ -1,0 +1,29 @@
+namespace Glad.Core
+{
+    using System.Collections.Generic;
+
+    public interface IConfig
+    {
+        string BranchKey { get; }
+
+        string AppIconName { get; }
+
+        string BaseApiUrl { get; }
+
+        string ApiKey { get; }
+
+        string UrbanAirshipDevKey { get; }
+
+        string UrbanAirshipDevSecret { get; }
+
+        string UrbanAirshipProdKey { get; }
+
+        string UrbanAirshipProdSecret { get; }
+
+        string Theme { get; }
+
+        bool HideExplore { get; }
+
+        IDictionary<string, object> ThemeOverrides { get; }
+    }
+}
