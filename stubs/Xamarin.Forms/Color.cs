@@ -10,7 +10,6 @@ namespace Xamarin.Forms
             R = r;
             G = g;
             B = b;
-            A = 1;
         }
 
         public double R { get; }
@@ -19,6 +18,12 @@ namespace Xamarin.Forms
 
         public double B { get; }
 
-        public double A { get; }
+        public double A
+        {
+            get
+            {
+                return 1;
+            }
+        }
     }
 }
