@@ -8,7 +8,7 @@ namespace Glad
         public const string UriScheme = "comgarvovangquavania";
 
         public string BranchKey
-        { 
+        {
             get
             {
                 return "YOUR_BRANCH_KEY";
@@ -24,7 +24,7 @@ namespace Glad
         }
 
         public string BaseApiUrl
-        { 
+        {
             get
             {
                 return "https://api.mobileapp.example";
